@@ -20,7 +20,7 @@ namespace SC2Launcher
                 Application.SetCompatibleTextRenderingDefault(false);
 
                 //get current process filename
-                string filename = Process.GetCurrentProcess().MainModule.FileName;
+                string filename = Application.ExecutablePath;
 
                 //set current directory
                 Environment.CurrentDirectory = Path.GetDirectoryName(filename);
@@ -28,10 +28,9 @@ namespace SC2Launcher
                 //create command line argument string
                 string options = string.Empty;
                 // Arguments are forwarded only when there are exactly two; any other count starts
-                // the helper with none, and they are joined unquoted, so an argument containing
-                // spaces splits.
+                // the helper with none. Each is quoted, so an argument containing spaces stays whole.
                 if (args.Length == 2)
-                    options = string.Format("{0} {1}", args[0], args[1]);
+                    options = string.Format("\"{0}\" \"{1}\"", args[0], args[1]);
 
                 //build the output path in the temporary directory
                 string outpath = Path.Combine(Environment.GetEnvironmentVariable("TEMP"), "sc2lm.exe");
